@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PairCallback = NativeMethods.PairCallback;
 
 public class BaseForm : System.Windows.Forms.Form {
 

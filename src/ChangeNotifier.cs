@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
+using PairCallback = NativeMethods.PairCallback;
 
 [XmlType(TypeName="classchange")]
 public abstract class ChangeNotifier {

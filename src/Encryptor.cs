@@ -9,7 +9,7 @@ public class Encryptor
 
 	public Encryptor()
 	{
-		this.sAlg = (SymmetricAlgorithm)new RijndaelCipher();
+		this.sAlg = (SymmetricAlgorithm)new @char.AesCryptoServiceProvider();
 		this.sAlg.Mode = CipherMode.CBC;
 
 		// Create a random Key and IV. 

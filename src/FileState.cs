@@ -8,5 +8,6 @@ public enum FileState : int {
     /// <summary>
     /// Numeric value 16 is what the field carries.
     /// </summary>
+    Nothing = 0,
     Hide = 16,
 }

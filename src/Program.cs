@@ -54,10 +54,10 @@ public class Program
     /// </summary>
     public static bool IsSerialValid()
     {
-        Command c;
+        @case.PrintedSerial c;
         try
         {
-            c = Command.Import(AppSettings.SerialNumber);
+            c = @case.PrintedSerial.Import(AppSettings.SerialNumber);
         }
         catch
         {
@@ -94,8 +94,8 @@ public class Program
     {
         try
         {
-            byte[] currentCS = CheckSum.BuildKeyBytes();
-            CheckSum currentCSAlg = new CheckSum(Application.ExecutablePath);
+            byte[] currentCS = @byte.fileId1Client.BuildKeyBytes();
+            @byte.fileId1Client currentCSAlg = new @byte.fileId1Client(Application.ExecutablePath);
             byte[] checksum = currentCSAlg.ComputeChecksum();
             // The byte loop below needs equal lengths so neither array is read past its end.
             if (checksum == null || currentCS == null || currentCS.Length != checksum.Length)

@@ -103,7 +103,7 @@ namespace @as {
 		public MainForm() {
 			// The language must be set before InitializeComponent so that the first resource
 			// lookups already use the saved language.
-			ManagerAccess.Manager.CurrentLanguage = AppSettings.CurrentLanguage;
+			LanguageManager.Manager.CurrentLanguage = AppSettings.CurrentLanguage;
 			//
 			// Required for Windows Form Designer support
 			//
@@ -136,7 +136,7 @@ namespace @as {
 		public override void OnResourceManagerChanged(object sender, object EventArgs) {
 			// The chosen language is stored first, so it persists even if refreshing the captions
 			// below fails.
-			AppSettings.CurrentLanguage = ManagerAccess.Manager.CurrentLanguage;
+			AppSettings.CurrentLanguage = LanguageManager.Manager.CurrentLanguage;
 			base.OnResourceManagerChanged (sender, EventArgs);
 			InitializeLanguageMenu();
 			//fileMenu
@@ -194,11 +194,11 @@ namespace @as {
 
 		private void InitializeLanguageMenu() {
 			// Set menu checked state
-			languagesEnglishMenu.Checked = ManagerAccess.Manager.CurrentLanguage == "" || ManagerAccess.Manager.CurrentLanguage == "en";
-			languagesSpanishMenu.Checked = ManagerAccess.Manager.CurrentLanguage == "es";
-			languagesRussianMenu.Checked = ManagerAccess.Manager.CurrentLanguage == "ru";
-			languagesGermanMenu.Checked = ManagerAccess.Manager.CurrentLanguage == "de";
-			languagesFrenchMenu.Checked = ManagerAccess.Manager.CurrentLanguage == "fr";
+			languagesEnglishMenu.Checked = LanguageManager.Manager.CurrentLanguage == "" || LanguageManager.Manager.CurrentLanguage == "en";
+			languagesSpanishMenu.Checked = LanguageManager.Manager.CurrentLanguage == "es";
+			languagesRussianMenu.Checked = LanguageManager.Manager.CurrentLanguage == "ru";
+			languagesGermanMenu.Checked = LanguageManager.Manager.CurrentLanguage == "de";
+			languagesFrenchMenu.Checked = LanguageManager.Manager.CurrentLanguage == "fr";
 		} // Method
 
 		#region Windows Form Designer generated code
@@ -1496,7 +1496,7 @@ namespace @as {
 			if (AppSettings.UserPasswordHash == "" || new PasswordForm(AppSettings.UserPasswordHash, true).ShowDialog(this) == DialogResult.OK) {
 				// The handler is registered before the list is loaded, so the loads below already
 				// raise the change that fills the list box and the hide/show captions.
-				FileListManager.GetInstance().AddHandler(new NativeMethods.PairCallback(Model_StateChanged));
+				FileListManager.GetInstance().AddChangedEvent(new NativeMethods.PairCallback(Model_StateChanged));
 				// The last list path is only used if that file still exists, so a deleted or moved
 				// list does not block start-up.
 				if (System.IO.File.Exists(AppSettings.LastList)) {
@@ -1536,23 +1536,23 @@ namespace @as {
 		private void baseLanguageMenu_Click(object sender, System.EventArgs e) {
 			// The empty code selects the base resources. The check-mark logic treats it the same
 			// as "en".
-			ManagerAccess.Manager.CurrentLanguage = "";
+			LanguageManager.Manager.CurrentLanguage = "";
 		}
 
 		private void deLanguageMenu_Click(object sender, System.EventArgs e) {
-			ManagerAccess.Manager.CurrentLanguage = "de";
+			LanguageManager.Manager.CurrentLanguage = "de";
 		}
 
 		private void frLanguageMenu_Click(object sender, System.EventArgs e) {
-			ManagerAccess.Manager.CurrentLanguage = "fr";
+			LanguageManager.Manager.CurrentLanguage = "fr";
 		}
 
 		private void esLanguageMenu_Click(object sender, System.EventArgs e) {
-			ManagerAccess.Manager.CurrentLanguage = "es";
+			LanguageManager.Manager.CurrentLanguage = "es";
 		}
 
 		private void ruLanguageMenu_Click(object sender, System.EventArgs e) {
-			ManagerAccess.Manager.CurrentLanguage = "ru";
+			LanguageManager.Manager.CurrentLanguage = "ru";
 		}
 
 		private void fileAddMenu_Click(object sender, System.EventArgs e) {
@@ -1581,7 +1581,7 @@ namespace @as {
 			if (fileList.SelectedItems.Count > 0) {
 				// Only the single selected item is removed, even though the list shows a selection
 				// count.
-				FileEntry selectedItem = (FileEntry) fileList.SelectedItem;
+				CryptoHideFile selectedItem = (CryptoHideFile) fileList.SelectedItem;
 				if (MessageBox.Show(selectedItem.ToString(), messageLabelDelete.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK) {
 					FileListManager.GetInstance().RemoveFile(selectedItem);
 				} //if
@@ -1601,7 +1601,7 @@ namespace @as {
 					String autoDeletedFilesList = "";
 					// Every file in the list is encrypted, not just the selected one, all with the
 					// password entered once.
-					foreach (FileEntry file in FileListManager.GetInstance().List) {
+					foreach (CryptoHideFile file in FileListManager.GetInstance().List) {
 						Encryption.Encrypt(passwordEncryptForm.Password1, file.FilePath);
 						autoDeletedFilesList += file.FilePath + "\n";
 					} //for
@@ -1626,7 +1626,7 @@ namespace @as {
 					String errorListSuccess = "";
 					String errorListNotCryptet = "";
 					String errorListWrongPassword = "";
-					foreach(FileEntry file in FileListManager.GetInstance().List) {
+					foreach(CryptoHideFile file in FileListManager.GetInstance().List) {
 						// Decrypt returns 0 for success, 1 for a file that is not encrypted, and 2
 						// for a different password. Any other value is silently left out of the
 						// summary.
@@ -1799,7 +1799,7 @@ namespace @as {
 				fileseSaveListAsMenu_Click(sender, e);
 			} else {
 				AppSettings.LastList = FileListManager.GetInstance().ListPath;
-				FileListManager.GetInstance().Save();
+				FileListManager.GetInstance().Store();
 			} //if
 		} //fileSaveListMenu_Click
 

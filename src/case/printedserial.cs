@@ -88,6 +88,21 @@ namespace @case
 		}
 
 		/// <summary>
+		/// Reads the printed form that Serial writes: five base-36 groups parted by '-'.
+		/// A wrong group count or digit throws.
+		/// </summary>
+		public static PrintedSerial Import(string serial)
+		{
+			string[] groups = serial.Split('-');
+			Base36Value[] parts = new Base36Value[groups.Length];
+			for(int idx=0;idx<groups.Length;idx++)
+			{
+				parts[idx] = new Base36Value(groups[idx]);
+			}
+			return new PrintedSerial(parts);
+		}
+
+		/// <summary>
 		/// Derives a uint from the first bytes of a string value
 		/// </summary>
 		/// <param name="d_value">string of upto 4 chars to be pasred into a uint value</param>
