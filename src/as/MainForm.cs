@@ -190,6 +190,8 @@ namespace @as {
 			// is rebuilt from the two hidden labels.
 			toolbarHideButton.Text = (FileListManager.GetInstance().IsHidden()) ? 
 				toolbarHideButtonLabelHide.Text : toolbarHideButtonLabelShow.Text; 
+			// The group box and the Tools menu captions follow the list state the same way.
+			Model_StateChanged(this, null);
 		} // Method
 
 		private void InitializeLanguageMenu() {

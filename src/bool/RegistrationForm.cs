@@ -42,28 +42,28 @@ namespace @bool
 			// 
 			this.nameLabel.Location = new System.Drawing.Point(12, 15);
 			this.nameLabel.Name = "nameLabel";
-			this.nameLabel.Size = new System.Drawing.Size(80, 20);
+			this.nameLabel.Size = new System.Drawing.Size(110, 20);
 			this.nameLabel.Text = resources.GetString("nameLabel.Text");
 			// 
 			// nameText
 			// 
-			this.nameText.Location = new System.Drawing.Point(96, 12);
+			this.nameText.Location = new System.Drawing.Point(126, 12);
 			this.nameText.Name = "nameText";
-			this.nameText.Size = new System.Drawing.Size(220, 20);
+			this.nameText.Size = new System.Drawing.Size(190, 20);
 			this.nameText.TabIndex = 0;
 			// 
 			// serialLabel
 			// 
 			this.serialLabel.Location = new System.Drawing.Point(12, 43);
 			this.serialLabel.Name = "serialLabel";
-			this.serialLabel.Size = new System.Drawing.Size(80, 20);
+			this.serialLabel.Size = new System.Drawing.Size(110, 20);
 			this.serialLabel.Text = resources.GetString("serialLabel.Text");
 			// 
 			// serialText
 			// 
-			this.serialText.Location = new System.Drawing.Point(96, 40);
+			this.serialText.Location = new System.Drawing.Point(126, 40);
 			this.serialText.Name = "serialText";
-			this.serialText.Size = new System.Drawing.Size(220, 20);
+			this.serialText.Size = new System.Drawing.Size(190, 20);
 			this.serialText.TabIndex = 1;
 			// 
 			// okButton

@@ -36,27 +36,27 @@ namespace @bool
 			// 
 			this.nameLabel.Location = new System.Drawing.Point(12, 12);
 			this.nameLabel.Name = "nameLabel";
-			this.nameLabel.Size = new System.Drawing.Size(80, 20);
+			this.nameLabel.Size = new System.Drawing.Size(110, 20);
 			this.nameLabel.Text = resources.GetString("nameLabel.Text");
 			// 
 			// nameValue
 			// 
-			this.nameValue.Location = new System.Drawing.Point(96, 12);
+			this.nameValue.Location = new System.Drawing.Point(126, 12);
 			this.nameValue.Name = "nameValue";
-			this.nameValue.Size = new System.Drawing.Size(220, 20);
+			this.nameValue.Size = new System.Drawing.Size(190, 20);
 			// 
 			// serialLabel
 			// 
 			this.serialLabel.Location = new System.Drawing.Point(12, 40);
 			this.serialLabel.Name = "serialLabel";
-			this.serialLabel.Size = new System.Drawing.Size(80, 20);
+			this.serialLabel.Size = new System.Drawing.Size(110, 20);
 			this.serialLabel.Text = resources.GetString("serialLabel.Text");
 			// 
 			// serialValue
 			// 
-			this.serialValue.Location = new System.Drawing.Point(96, 40);
+			this.serialValue.Location = new System.Drawing.Point(126, 40);
 			this.serialValue.Name = "serialValue";
-			this.serialValue.Size = new System.Drawing.Size(220, 20);
+			this.serialValue.Size = new System.Drawing.Size(190, 20);
 			// 
 			// okButton
 			// 
