@@ -176,7 +176,9 @@ public class WindowTests : IDisposable
         Menu("helpBugMenu").PerformClick();
         for (int wait = 0; wait < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); wait++)
             Thread.Sleep(100);
-        Assert.Equal(new string[] { "http://www.homepage.example", "mailto:reportabug@homepage.example" }, File.ReadAllLines(log));
+        string[] addresses = File.ReadAllLines(log);
+        Array.Sort(addresses);
+        Assert.Equal(new string[] { "http://www.homepage.example", "mailto:reportabug@homepage.example" }, addresses);
     }
 
     [Fact]

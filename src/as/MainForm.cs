@@ -1529,6 +1529,9 @@ namespace @as {
 			// setting is on. A manual start always shows it.
 			if (!m_AutoStart || !AppSettings.StartUpHide) {
 				trayRunMenu_Click (this, System.EventArgs.Empty);
+			} else {
+				// Application.Run shows the window after OnLoad has hidden it.
+				this.Hide();
 			} //if
 			// The tray icon is shown only after the optional reminder and the window decision, so
 			// it appears last.

@@ -45,12 +45,12 @@ namespace @bool
 			// 
 			this.password1Label.Location = new System.Drawing.Point(12, 15);
 			this.password1Label.Name = "password1Label";
-			this.password1Label.Size = new System.Drawing.Size(120, 20);
+			this.password1Label.Size = new System.Drawing.Size(150, 20);
 			this.password1Label.Text = resources.GetString("password1Label.Text");
 			// 
 			// password1Text
 			// 
-			this.password1Text.Location = new System.Drawing.Point(136, 12);
+			this.password1Text.Location = new System.Drawing.Point(166, 12);
 			this.password1Text.Name = "password1Text";
 			this.password1Text.PasswordChar = '*';
 			this.password1Text.Size = new System.Drawing.Size(180, 20);
@@ -60,12 +60,12 @@ namespace @bool
 			// 
 			this.password2Label.Location = new System.Drawing.Point(12, 43);
 			this.password2Label.Name = "password2Label";
-			this.password2Label.Size = new System.Drawing.Size(120, 20);
+			this.password2Label.Size = new System.Drawing.Size(150, 20);
 			this.password2Label.Text = resources.GetString("password2Label.Text");
 			// 
 			// password2Text
 			// 
-			this.password2Text.Location = new System.Drawing.Point(136, 40);
+			this.password2Text.Location = new System.Drawing.Point(166, 40);
 			this.password2Text.Name = "password2Text";
 			this.password2Text.PasswordChar = '*';
 			this.password2Text.Size = new System.Drawing.Size(180, 20);
@@ -73,7 +73,7 @@ namespace @bool
 			// 
 			// okButton
 			// 
-			this.okButton.Location = new System.Drawing.Point(160, 76);
+			this.okButton.Location = new System.Drawing.Point(190, 76);
 			this.okButton.Name = "okButton";
 			this.okButton.Size = new System.Drawing.Size(75, 23);
 			this.okButton.TabIndex = 2;
@@ -83,7 +83,7 @@ namespace @bool
 			// cancelButton
 			// 
 			this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cancelButton.Location = new System.Drawing.Point(241, 76);
+			this.cancelButton.Location = new System.Drawing.Point(271, 76);
 			this.cancelButton.Name = "cancelButton";
 			this.cancelButton.Size = new System.Drawing.Size(75, 23);
 			this.cancelButton.TabIndex = 3;
@@ -105,7 +105,7 @@ namespace @bool
 			// 
 			this.AcceptButton = this.okButton;
 			this.CancelButton = this.cancelButton;
-			this.ClientSize = new System.Drawing.Size(328, 111);
+			this.ClientSize = new System.Drawing.Size(358, 111);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.password1Label,
 																		  this.password1Text,

@@ -87,14 +87,14 @@ namespace @bool
 																					 this.topMostCheck});
 			this.startGroup.Location = new System.Drawing.Point(8, 8);
 			this.startGroup.Name = "startGroup";
-			this.startGroup.Size = new System.Drawing.Size(340, 92);
+			this.startGroup.Size = new System.Drawing.Size(420, 92);
 			this.startGroup.Text = resources.GetString("startGroup.Text");
 			// 
 			// startUpHideCheck
 			// 
 			this.startUpHideCheck.Location = new System.Drawing.Point(12, 18);
 			this.startUpHideCheck.Name = "startUpHideCheck";
-			this.startUpHideCheck.Size = new System.Drawing.Size(320, 22);
+			this.startUpHideCheck.Size = new System.Drawing.Size(400, 22);
 			this.startUpHideCheck.TabIndex = 0;
 			this.startUpHideCheck.Text = resources.GetString("startUpHideCheck.Text");
 			// 
@@ -102,7 +102,7 @@ namespace @bool
 			// 
 			this.autoRunCheck.Location = new System.Drawing.Point(12, 42);
 			this.autoRunCheck.Name = "autoRunCheck";
-			this.autoRunCheck.Size = new System.Drawing.Size(320, 22);
+			this.autoRunCheck.Size = new System.Drawing.Size(400, 22);
 			this.autoRunCheck.TabIndex = 1;
 			this.autoRunCheck.Text = resources.GetString("autoRunCheck.Text");
 			// 
@@ -110,7 +110,7 @@ namespace @bool
 			// 
 			this.topMostCheck.Location = new System.Drawing.Point(12, 66);
 			this.topMostCheck.Name = "topMostCheck";
-			this.topMostCheck.Size = new System.Drawing.Size(320, 22);
+			this.topMostCheck.Size = new System.Drawing.Size(400, 22);
 			this.topMostCheck.TabIndex = 2;
 			this.topMostCheck.Text = resources.GetString("topMostCheck.Text");
 			// 
@@ -121,14 +121,14 @@ namespace @bool
 																						this.showDecryptedOkCheck});
 			this.messagesGroup.Location = new System.Drawing.Point(8, 106);
 			this.messagesGroup.Name = "messagesGroup";
-			this.messagesGroup.Size = new System.Drawing.Size(340, 68);
+			this.messagesGroup.Size = new System.Drawing.Size(420, 68);
 			this.messagesGroup.Text = resources.GetString("messagesGroup.Text");
 			// 
 			// showEncryptedOkCheck
 			// 
 			this.showEncryptedOkCheck.Location = new System.Drawing.Point(12, 18);
 			this.showEncryptedOkCheck.Name = "showEncryptedOkCheck";
-			this.showEncryptedOkCheck.Size = new System.Drawing.Size(320, 22);
+			this.showEncryptedOkCheck.Size = new System.Drawing.Size(400, 22);
 			this.showEncryptedOkCheck.TabIndex = 0;
 			this.showEncryptedOkCheck.Text = resources.GetString("showEncryptedOkCheck.Text");
 			// 
@@ -136,7 +136,7 @@ namespace @bool
 			// 
 			this.showDecryptedOkCheck.Location = new System.Drawing.Point(12, 42);
 			this.showDecryptedOkCheck.Name = "showDecryptedOkCheck";
-			this.showDecryptedOkCheck.Size = new System.Drawing.Size(320, 22);
+			this.showDecryptedOkCheck.Size = new System.Drawing.Size(400, 22);
 			this.showDecryptedOkCheck.TabIndex = 1;
 			this.showDecryptedOkCheck.Text = resources.GetString("showDecryptedOkCheck.Text");
 			// 
@@ -149,19 +149,19 @@ namespace @bool
 																					  this.evenRowButton});
 			this.colorsGroup.Location = new System.Drawing.Point(8, 180);
 			this.colorsGroup.Name = "colorsGroup";
-			this.colorsGroup.Size = new System.Drawing.Size(340, 76);
+			this.colorsGroup.Size = new System.Drawing.Size(420, 76);
 			this.colorsGroup.Text = resources.GetString("colorsGroup.Text");
 			// 
 			// oddRowLabel
 			// 
 			this.oddRowLabel.Location = new System.Drawing.Point(12, 22);
 			this.oddRowLabel.Name = "oddRowLabel";
-			this.oddRowLabel.Size = new System.Drawing.Size(240, 20);
+			this.oddRowLabel.Size = new System.Drawing.Size(320, 20);
 			this.oddRowLabel.Text = resources.GetString("oddRowLabel.Text");
 			// 
 			// oddRowButton
 			// 
-			this.oddRowButton.Location = new System.Drawing.Point(260, 18);
+			this.oddRowButton.Location = new System.Drawing.Point(340, 18);
 			this.oddRowButton.Name = "oddRowButton";
 			this.oddRowButton.Size = new System.Drawing.Size(60, 23);
 			this.oddRowButton.TabIndex = 0;
@@ -171,12 +171,12 @@ namespace @bool
 			// 
 			this.evenRowLabel.Location = new System.Drawing.Point(12, 50);
 			this.evenRowLabel.Name = "evenRowLabel";
-			this.evenRowLabel.Size = new System.Drawing.Size(240, 20);
+			this.evenRowLabel.Size = new System.Drawing.Size(320, 20);
 			this.evenRowLabel.Text = resources.GetString("evenRowLabel.Text");
 			// 
 			// evenRowButton
 			// 
-			this.evenRowButton.Location = new System.Drawing.Point(260, 46);
+			this.evenRowButton.Location = new System.Drawing.Point(340, 46);
 			this.evenRowButton.Name = "evenRowButton";
 			this.evenRowButton.Size = new System.Drawing.Size(60, 23);
 			this.evenRowButton.TabIndex = 1;
@@ -192,14 +192,14 @@ namespace @bool
 																						this.password2Text});
 			this.passwordGroup.Location = new System.Drawing.Point(8, 262);
 			this.passwordGroup.Name = "passwordGroup";
-			this.passwordGroup.Size = new System.Drawing.Size(340, 100);
+			this.passwordGroup.Size = new System.Drawing.Size(420, 100);
 			this.passwordGroup.Text = resources.GetString("passwordGroup.Text");
 			// 
 			// passwordCheck
 			// 
 			this.passwordCheck.Location = new System.Drawing.Point(12, 18);
 			this.passwordCheck.Name = "passwordCheck";
-			this.passwordCheck.Size = new System.Drawing.Size(320, 22);
+			this.passwordCheck.Size = new System.Drawing.Size(400, 22);
 			this.passwordCheck.TabIndex = 0;
 			this.passwordCheck.Text = resources.GetString("passwordCheck.Text");
 			// 
@@ -207,35 +207,35 @@ namespace @bool
 			// 
 			this.password1Label.Location = new System.Drawing.Point(12, 47);
 			this.password1Label.Name = "password1Label";
-			this.password1Label.Size = new System.Drawing.Size(130, 20);
+			this.password1Label.Size = new System.Drawing.Size(170, 20);
 			this.password1Label.Text = resources.GetString("password1Label.Text");
 			// 
 			// password1Text
 			// 
-			this.password1Text.Location = new System.Drawing.Point(148, 44);
+			this.password1Text.Location = new System.Drawing.Point(188, 44);
 			this.password1Text.Name = "password1Text";
 			this.password1Text.PasswordChar = '*';
-			this.password1Text.Size = new System.Drawing.Size(180, 20);
+			this.password1Text.Size = new System.Drawing.Size(220, 20);
 			this.password1Text.TabIndex = 1;
 			// 
 			// password2Label
 			// 
 			this.password2Label.Location = new System.Drawing.Point(12, 73);
 			this.password2Label.Name = "password2Label";
-			this.password2Label.Size = new System.Drawing.Size(130, 20);
+			this.password2Label.Size = new System.Drawing.Size(170, 20);
 			this.password2Label.Text = resources.GetString("password2Label.Text");
 			// 
 			// password2Text
 			// 
-			this.password2Text.Location = new System.Drawing.Point(148, 70);
+			this.password2Text.Location = new System.Drawing.Point(188, 70);
 			this.password2Text.Name = "password2Text";
 			this.password2Text.PasswordChar = '*';
-			this.password2Text.Size = new System.Drawing.Size(180, 20);
+			this.password2Text.Size = new System.Drawing.Size(220, 20);
 			this.password2Text.TabIndex = 2;
 			// 
 			// okButton
 			// 
-			this.okButton.Location = new System.Drawing.Point(192, 372);
+			this.okButton.Location = new System.Drawing.Point(272, 372);
 			this.okButton.Name = "okButton";
 			this.okButton.Size = new System.Drawing.Size(75, 23);
 			this.okButton.TabIndex = 4;
@@ -245,7 +245,7 @@ namespace @bool
 			// cancelButton
 			// 
 			this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cancelButton.Location = new System.Drawing.Point(273, 372);
+			this.cancelButton.Location = new System.Drawing.Point(353, 372);
 			this.cancelButton.Name = "cancelButton";
 			this.cancelButton.Size = new System.Drawing.Size(75, 23);
 			this.cancelButton.TabIndex = 5;
@@ -261,7 +261,7 @@ namespace @bool
 			// 
 			this.AcceptButton = this.okButton;
 			this.CancelButton = this.cancelButton;
-			this.ClientSize = new System.Drawing.Size(356, 405);
+			this.ClientSize = new System.Drawing.Size(436, 405);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.startGroup,
 																		  this.messagesGroup,
