@@ -15,6 +15,8 @@ public class Serialisierung
     /// </summary>
     public static object Desearialize(string path, Type type)
     {
+        if (!File.Exists(path))
+            return null;
         try
         {
             using (StreamReader reader = new StreamReader(path))
