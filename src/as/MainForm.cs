@@ -1845,6 +1845,9 @@ namespace @as {
 		/// Closing is never cancelled here. Edited lists are always written before the form closes.
 		/// </summary>
 		private void MainForm_Closing(object sender, System.ComponentModel.CancelEventArgs e) {
+			// Mono's NotifyIcon is not disposed with the form; hidden now, its finalizer does not
+			// reach the closed display connection after the program has ended.
+			trayIcon.Visible = false;
 			if (!FileListManager.GetInstance().Edited)
 				return;
 

@@ -45,30 +45,30 @@ namespace @bool
 			// 
 			this.password1Label.Location = new System.Drawing.Point(12, 15);
 			this.password1Label.Name = "password1Label";
-			this.password1Label.Size = new System.Drawing.Size(150, 20);
+			this.password1Label.Size = new System.Drawing.Size(170, 20);
 			this.password1Label.Text = resources.GetString("password1Label.Text");
 			// 
 			// password1Text
 			// 
-			this.password1Text.Location = new System.Drawing.Point(166, 12);
+			this.password1Text.Location = new System.Drawing.Point(186, 12);
 			this.password1Text.Name = "password1Text";
 			this.password1Text.PasswordChar = '*';
-			this.password1Text.Size = new System.Drawing.Size(180, 20);
+			this.password1Text.Size = new System.Drawing.Size(160, 20);
 			this.password1Text.TabIndex = 0;
 			// 
 			// password2Label
 			// 
 			this.password2Label.Location = new System.Drawing.Point(12, 43);
 			this.password2Label.Name = "password2Label";
-			this.password2Label.Size = new System.Drawing.Size(150, 20);
+			this.password2Label.Size = new System.Drawing.Size(170, 20);
 			this.password2Label.Text = resources.GetString("password2Label.Text");
 			// 
 			// password2Text
 			// 
-			this.password2Text.Location = new System.Drawing.Point(166, 40);
+			this.password2Text.Location = new System.Drawing.Point(186, 40);
 			this.password2Text.Name = "password2Text";
 			this.password2Text.PasswordChar = '*';
-			this.password2Text.Size = new System.Drawing.Size(180, 20);
+			this.password2Text.Size = new System.Drawing.Size(160, 20);
 			this.password2Text.TabIndex = 1;
 			// 
 			// okButton

@@ -35,9 +35,9 @@ namespace @bool
 			// 
 			// registerButton
 			// 
-			this.registerButton.Location = new System.Drawing.Point(140, 80);
+			this.registerButton.Location = new System.Drawing.Point(105, 80);
 			this.registerButton.Name = "registerButton";
-			this.registerButton.Size = new System.Drawing.Size(95, 23);
+			this.registerButton.Size = new System.Drawing.Size(130, 23);
 			this.registerButton.TabIndex = 0;
 			this.registerButton.Text = resources.GetString("registerButton.Text");
 			this.registerButton.Click += new System.EventHandler(this.registerButton_Click);

@@ -87,14 +87,14 @@ namespace @bool
 																					 this.topMostCheck});
 			this.startGroup.Location = new System.Drawing.Point(8, 8);
 			this.startGroup.Name = "startGroup";
-			this.startGroup.Size = new System.Drawing.Size(420, 92);
+			this.startGroup.Size = new System.Drawing.Size(470, 92);
 			this.startGroup.Text = resources.GetString("startGroup.Text");
 			// 
 			// startUpHideCheck
 			// 
 			this.startUpHideCheck.Location = new System.Drawing.Point(12, 18);
 			this.startUpHideCheck.Name = "startUpHideCheck";
-			this.startUpHideCheck.Size = new System.Drawing.Size(400, 22);
+			this.startUpHideCheck.Size = new System.Drawing.Size(450, 22);
 			this.startUpHideCheck.TabIndex = 0;
 			this.startUpHideCheck.Text = resources.GetString("startUpHideCheck.Text");
 			// 
@@ -121,7 +121,7 @@ namespace @bool
 																						this.showDecryptedOkCheck});
 			this.messagesGroup.Location = new System.Drawing.Point(8, 106);
 			this.messagesGroup.Name = "messagesGroup";
-			this.messagesGroup.Size = new System.Drawing.Size(420, 68);
+			this.messagesGroup.Size = new System.Drawing.Size(470, 68);
 			this.messagesGroup.Text = resources.GetString("messagesGroup.Text");
 			// 
 			// showEncryptedOkCheck
@@ -149,7 +149,7 @@ namespace @bool
 																					  this.evenRowButton});
 			this.colorsGroup.Location = new System.Drawing.Point(8, 180);
 			this.colorsGroup.Name = "colorsGroup";
-			this.colorsGroup.Size = new System.Drawing.Size(420, 76);
+			this.colorsGroup.Size = new System.Drawing.Size(470, 76);
 			this.colorsGroup.Text = resources.GetString("colorsGroup.Text");
 			// 
 			// oddRowLabel
@@ -161,7 +161,7 @@ namespace @bool
 			// 
 			// oddRowButton
 			// 
-			this.oddRowButton.Location = new System.Drawing.Point(340, 18);
+			this.oddRowButton.Location = new System.Drawing.Point(390, 18);
 			this.oddRowButton.Name = "oddRowButton";
 			this.oddRowButton.Size = new System.Drawing.Size(60, 23);
 			this.oddRowButton.TabIndex = 0;
@@ -176,7 +176,7 @@ namespace @bool
 			// 
 			// evenRowButton
 			// 
-			this.evenRowButton.Location = new System.Drawing.Point(340, 46);
+			this.evenRowButton.Location = new System.Drawing.Point(390, 46);
 			this.evenRowButton.Name = "evenRowButton";
 			this.evenRowButton.Size = new System.Drawing.Size(60, 23);
 			this.evenRowButton.TabIndex = 1;
@@ -192,7 +192,7 @@ namespace @bool
 																						this.password2Text});
 			this.passwordGroup.Location = new System.Drawing.Point(8, 262);
 			this.passwordGroup.Name = "passwordGroup";
-			this.passwordGroup.Size = new System.Drawing.Size(420, 100);
+			this.passwordGroup.Size = new System.Drawing.Size(470, 100);
 			this.passwordGroup.Text = resources.GetString("passwordGroup.Text");
 			// 
 			// passwordCheck
@@ -215,7 +215,7 @@ namespace @bool
 			this.password1Text.Location = new System.Drawing.Point(188, 44);
 			this.password1Text.Name = "password1Text";
 			this.password1Text.PasswordChar = '*';
-			this.password1Text.Size = new System.Drawing.Size(220, 20);
+			this.password1Text.Size = new System.Drawing.Size(270, 20);
 			this.password1Text.TabIndex = 1;
 			// 
 			// password2Label
@@ -230,12 +230,12 @@ namespace @bool
 			this.password2Text.Location = new System.Drawing.Point(188, 70);
 			this.password2Text.Name = "password2Text";
 			this.password2Text.PasswordChar = '*';
-			this.password2Text.Size = new System.Drawing.Size(220, 20);
+			this.password2Text.Size = new System.Drawing.Size(270, 20);
 			this.password2Text.TabIndex = 2;
 			// 
 			// okButton
 			// 
-			this.okButton.Location = new System.Drawing.Point(272, 372);
+			this.okButton.Location = new System.Drawing.Point(322, 372);
 			this.okButton.Name = "okButton";
 			this.okButton.Size = new System.Drawing.Size(75, 23);
 			this.okButton.TabIndex = 4;
@@ -245,7 +245,7 @@ namespace @bool
 			// cancelButton
 			// 
 			this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.cancelButton.Location = new System.Drawing.Point(353, 372);
+			this.cancelButton.Location = new System.Drawing.Point(403, 372);
 			this.cancelButton.Name = "cancelButton";
 			this.cancelButton.Size = new System.Drawing.Size(75, 23);
 			this.cancelButton.TabIndex = 5;
@@ -261,7 +261,7 @@ namespace @bool
 			// 
 			this.AcceptButton = this.okButton;
 			this.CancelButton = this.cancelButton;
-			this.ClientSize = new System.Drawing.Size(436, 405);
+			this.ClientSize = new System.Drawing.Size(486, 405);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.startGroup,
 																		  this.messagesGroup,
