@@ -21,7 +21,8 @@ public class Encryptor
 	{
 		string decryptedStr = System.Text.Encoding.Default.GetString(decryptedBytes, offset, len);
 
-		return(System.Text.Encoding.Default.GetBytes(Encrypt(decryptedStr, Key)));
+		string encryptedStr = Encrypt(decryptedStr, Key);
+		return encryptedStr == null ? null : System.Text.Encoding.Default.GetBytes(encryptedStr);
 		
 	}
 
@@ -90,7 +91,8 @@ public class Encryptor
 		string encryptedStr
 			= System.Text.Encoding.Default.GetString(encryptedBytes, offset, len);
 
-		return  System.Text.Encoding.Default.GetBytes(Decrypt(encryptedStr, Key));
+		string decryptedStr = Decrypt(encryptedStr, Key);
+		return decryptedStr == null ? null : System.Text.Encoding.Default.GetBytes(decryptedStr);
 		
 	}
 

@@ -159,8 +159,9 @@ public class FileListManager: ChangeNotifier
 
 		if(files != null) {
 			foreach(CryptoHideFile fileinfo in files.FileList) {
-				if(File.Exists(fileinfo.FilePath)) {
-					AddFile(fileinfo);
+				// Added without AddFile, which would show the files that a hidden list keeps hidden.
+				if(File.Exists(fileinfo.FilePath) && !fFileList.Contains(fileinfo)) {
+					fFileList.Add(fileinfo);
 				}
 			}
 			fCryptHidingState = (FileState)files.State;

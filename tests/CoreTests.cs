@@ -70,6 +70,20 @@ public class CoreTests
     }
 
     [Fact]
+    public void RC4KeystreamRunsOnAcrossBlocksAndRestartsWithTheNextMessage()
+    {
+        byte[] plain = new byte[100];
+        new Random(100).NextBytes(plain);
+        byte[] whole = new @class.RC4("pass word").TransformFinalBlock(plain, 0, plain.Length);
+        @class.RC4 rc4 = new @class.RC4("pass word");
+        MemoryStream chunked = new MemoryStream();
+        using (CryptoStream stream = new CryptoStream(chunked, rc4, CryptoStreamMode.Write))
+            stream.Write(plain, 0, plain.Length);
+        Assert.Equal(whole, chunked.ToArray());
+        Assert.Equal(whole, rc4.TransformFinalBlock(plain, 0, plain.Length));
+    }
+
+    [Fact]
     public void DecryptLeavesPlainAndForeignFilesAlone()
     {
         string plain = TestSandbox.NewFile("plain.bin", 100);

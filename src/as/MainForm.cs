@@ -1880,7 +1880,8 @@ namespace @as {
 				// as row one.
 				System.Windows.Forms.DrawItemEventArgs de =  new System.Windows.Forms.DrawItemEventArgs(e.Graphics, e.Font, e.Bounds, e.Index, e.State, ((e.State & System.Windows.Forms.DrawItemState.Selected) == System.Windows.Forms.DrawItemState.Selected) ? SystemColors.HighlightText : e.ForeColor,((e.Index % 2) == 0) ? AppSettings.ColorOddRow : AppSettings.ColorEvenRow);
 				de.DrawBackground();
-				de.Graphics.DrawString (fileList.Items[de.Index].ToString(),de.Font,new System.Drawing.SolidBrush(de.ForeColor),de.Bounds,System.Drawing.StringFormat.GenericDefault);
+				using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(de.ForeColor))
+					de.Graphics.DrawString (fileList.Items[de.Index].ToString(),de.Font,brush,de.Bounds,System.Drawing.StringFormat.GenericDefault);
 				de.DrawFocusRectangle();
 			} //if
 		} //fileList_DrawItem

@@ -366,7 +366,8 @@ namespace @checked
 				return result;
 			}
 			string app = new string('0',size-result.Length);
-			return string.Format("{0}{1}",app,result);
+			// The zeros go after a minus sign.
+			return l_value < 0 ? string.Format("-{0}{1}",app,result.Substring(1)) : string.Format("{0}{1}",app,result);
 		}
 		#endregion
 	}

@@ -11,6 +11,8 @@ namespace @class
 		protected string key = "";
 		public static long StateSize = 255;
 		protected byte[] sBox = new byte[StateSize];
+		// The stream positions go on from one TransformBlock call to the next, with the state.
+		protected long i = 0, j = 0;
 
 		public RC4(string key)
 		{
@@ -25,6 +27,8 @@ namespace @class
 			char[] keychars = System.Text.Encoding.ASCII.GetChars(keybytes);
 
 			long len_key = key.Length;
+			this.i = 0;
+			this.j = 0;
 
 			for(long i=0; i<StateSize; i++)
 			{
@@ -46,8 +50,6 @@ namespace @class
 		{
 			try
 			{
-				long	i=0, 	j=0;
-					
 				for(long k=0; k<inputCount; k++)
 				{
 					i=(i+1)%StateSize;
@@ -76,6 +78,8 @@ namespace @class
 			byte[] outputBuffer = new byte[inputCount];
 
 			TransformBlock  (inputBuffer, inputOffset, inputCount, outputBuffer, 0);
+			// The message ends here: the next one starts from the key again.
+			InitializeKey(key);
 			return outputBuffer;
 		}
 
