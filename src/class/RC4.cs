@@ -12,7 +12,7 @@ namespace @class
 		public static long StateSize = 255;
 		protected byte[] sBox = new byte[StateSize];
 		// The stream positions go on from one TransformBlock call to the next, with the state.
-		protected long i = 0, j = 0;
+		protected long i, j;
 
 		public RC4(string key)
 		{
