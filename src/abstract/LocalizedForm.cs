@@ -32,7 +32,7 @@ namespace @abstract
 		/// <summary>
 		/// Brings the window back from the tray.
 		/// </summary>
-		protected void ShowtMainWindow()
+		protected void ShowMainWindow()
 		{
 			this.Show();
 			this.WindowState = FormWindowState.Normal;

@@ -133,11 +133,11 @@ namespace @as {
 			Encryption.HtmlHelp(this, "cryptohide___general_info");
 		} // Method
 
-		public override void OnResourceManagerChanged(object sender, object EventArgs) {
+		public override void OnResourceManagerChanged(object sender, object e) {
 			// The chosen language is stored first, so it persists even if refreshing the captions
 			// below fails.
 			AppSettings.CurrentLanguage = LanguageManager.Manager.CurrentLanguage;
-			base.OnResourceManagerChanged (sender, EventArgs);
+			base.OnResourceManagerChanged (sender, e);
 			InitializeLanguageMenu();
 			//fileMenu
 			ResFuncs.SetResStringMenu(this, fileMenu, "fileMenu");
@@ -174,11 +174,11 @@ namespace @as {
 			ResFuncs.SetResStringMenu(this, helpHelpMenu, "helpHelpMenu");
 			ResFuncs.SetResStringMenu(this, helpHomePageMenu, "helpHomePageMenu");
 
-			ResFuncs.SetResStringMenu(this, (MenuItem) trayTopMostMenu, "trayTopMostMenu");
-			ResFuncs.SetResStringMenu(this, (MenuItem) trayRunMenu, "trayRunMenu");
-			ResFuncs.SetResStringMenu(this, (MenuItem) traySettingMenu, "traySettingMenu");
-			ResFuncs.SetResStringMenu(this, (MenuItem) trayHelpMenu, "trayHelpMenu");
-			ResFuncs.SetResStringMenu(this, (MenuItem) trayExitMenu, "trayExitMenu");
+			ResFuncs.SetResStringMenu(this, trayTopMostMenu, "trayTopMostMenu");
+			ResFuncs.SetResStringMenu(this, trayRunMenu, "trayRunMenu");
+			ResFuncs.SetResStringMenu(this, traySettingMenu, "traySettingMenu");
+			ResFuncs.SetResStringMenu(this, trayHelpMenu, "trayHelpMenu");
+			ResFuncs.SetResStringMenu(this, trayExitMenu, "trayExitMenu");
 
 			//toolbar
 			ResFuncs.SetResToolbarButton(this, toolbarAddButton, "toolbarAddButton");
@@ -438,7 +438,7 @@ namespace @as {
 			this.fileSaveListAsMenu.ShowShortcut = ((bool)(resources.GetObject("fileSaveListAsMenu.ShowShortcut")));
 			this.fileSaveListAsMenu.Text = resources.GetString("fileSaveListAsMenu.Text");
 			this.fileSaveListAsMenu.Visible = ((bool)(resources.GetObject("fileSaveListAsMenu.Visible")));
-			this.fileSaveListAsMenu.Click += new System.EventHandler(this.fileseSaveListAsMenu_Click);
+			this.fileSaveListAsMenu.Click += new System.EventHandler(this.fileSaveListAsMenu_Click);
 			// 
 			// toolsMenu
 			// 
@@ -1603,20 +1603,20 @@ namespace @as {
 				if (passwordEncryptForm.ShowDialog(this) == DialogResult.OK) {
 					// The count header reuses the first decrypt message label as its text.
 					String countStr = messageLabelDecrypt1.Text + "\n";
-					String autoDeletedFilesList = "";
+					String encryptedFilesList = "";
 					// Every file in the list is encrypted, not just the selected one, all with the
 					// password entered once.
 					foreach (CryptoHideFile file in FileListManager.GetInstance().List) {
 						Encryption.Encrypt(passwordEncryptForm.Password1, file.FilePath);
-						autoDeletedFilesList += file.FilePath + "\n";
+						encryptedFilesList += file.FilePath + "\n";
 					} //for
 					// The success footer is added only when at least one path was collected. With
 					// a non-empty list this is always true.
-					if (autoDeletedFilesList != "") {
-						autoDeletedFilesList += messageLabelEncryptSuccess.Text + "\n\n";
+					if (encryptedFilesList != "") {
+						encryptedFilesList += messageLabelEncryptSuccess.Text + "\n\n";
 					}
 					if (AppSettings.ShowEncryptedOkMessage)
-						MessageBox.Show(countStr + autoDeletedFilesList);
+						MessageBox.Show(countStr + encryptedFilesList);
 				} //if
 			} else {
 				MessageBox.Show(messageLabelEncrypt.Text, messageLabelEncryptCaption.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1739,7 +1739,7 @@ namespace @as {
 		} //Refresh_TopMost
 
 		private void trayRunMenu_Click(object sender, System.EventArgs e) {
-			ShowtMainWindow();
+			ShowMainWindow();
 		} //trayRunMenu_Click
 
 		private void helpHelpMenu_Click(object sender, System.EventArgs e) {
@@ -1801,20 +1801,20 @@ namespace @as {
 		private void fileSaveListMenu_Click(object sender, System.EventArgs e) {
 			// A list that was never saved has an empty path, so this falls through to Save As.
 			if (FileListManager.GetInstance().ListPath.Length == 0) {
-				fileseSaveListAsMenu_Click(sender, e);
+				fileSaveListAsMenu_Click(sender, e);
 			} else {
 				AppSettings.LastList = FileListManager.GetInstance().ListPath;
 				FileListManager.GetInstance().Store();
 			} //if
 		} //fileSaveListMenu_Click
 
-		private void fileseSaveListAsMenu_Click(object sender, System.EventArgs e) {
+		private void fileSaveListAsMenu_Click(object sender, System.EventArgs e) {
 			saveListDialog.FileName = AppSettings.LastList;
 			if (saveListDialog.ShowDialog() == DialogResult.OK) {
 				FileListManager.SaveAs(saveListDialog.FileName);
 				AppSettings.LastList = FileListManager.GetInstance().ListPath;
 			} //if
-		} //fileseSaveListAsMenu_Click
+		} //fileSaveListAsMenu_Click
 
 		/// <summary>
 		/// Returns true only when the user cancels, which tells the caller to abort. Choosing No
@@ -1832,7 +1832,7 @@ namespace @as {
 					// A cancelled Save As dialog still returns false, so the caller goes on even
 					// though nothing was saved.
 					if (FileListManager.GetInstance().ListPath.Length == 0) {
-						fileseSaveListAsMenu_Click(this, System.EventArgs.Empty);
+						fileSaveListAsMenu_Click(this, System.EventArgs.Empty);
 					} else {
 						fileSaveListMenu_Click(this, System.EventArgs.Empty);
 					} //if
