@@ -219,12 +219,11 @@ public class AppSettings
     {
         if (status)
         {
-            Communication.AssignValue(AppConstants.RunKey, "CryptoHide", AppConstants.AutorunValue);
+            MachineRegistry.SetValue(AppConstants.RunKey, "CryptoHide", AppConstants.AutorunValue);
         }
         else
         {
-            // The two-argument call is used for the off state.
-            Communication.AssignValue(AppConstants.RunKey, "CryptoHide");
+            MachineRegistry.DeleteValue(AppConstants.RunKey, "CryptoHide");
         }
     }
     /// <summary>
@@ -232,7 +231,7 @@ public class AppSettings
     /// </summary>
     private static bool ExistHKLMRunValue()
     {
-        return AppConstants.AutorunValue.Equals(Communication.ValuePairValue(AppConstants.RunKey, "CryptoHide", ""));
+        return AppConstants.AutorunValue.Equals(MachineRegistry.GetValue(AppConstants.RunKey, "CryptoHide", ""));
     }
 
     //Индивидуальные поля;

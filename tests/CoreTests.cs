@@ -30,9 +30,9 @@ public class CoreTests
     public void AutoRunWritesAndClearsTheRunEntry()
     {
         AppSettings.AutoRun = true;
-        Assert.Equal(AppConstants.AutorunValue, Communication.ValuePairValue(AppConstants.RunKey, "CryptoHide", ""));
+        Assert.Equal(AppConstants.AutorunValue, MachineRegistry.GetValue(AppConstants.RunKey, "CryptoHide", ""));
         AppSettings.AutoRun = false;
-        Assert.Equal("", Communication.ValuePairValue(AppConstants.RunKey, "CryptoHide", ""));
+        Assert.Equal("", MachineRegistry.GetValue(AppConstants.RunKey, "CryptoHide", ""));
         Assert.False(AppSettings.AutoRun);
     }
 

@@ -4,9 +4,9 @@ using Microsoft.Win32;
 /// <summary>
 /// Single values of HKEY_LOCAL_MACHINE keys, such as the Run entry that starts the tool at logon.
 /// </summary>
-public class Communication
+public class MachineRegistry
 {
-    public static void AssignValue(string key, string name, string value)
+    public static void SetValue(string key, string name, string value)
     {
         new RegistryStore(key).Set(name, value);
     }
@@ -14,7 +14,7 @@ public class Communication
     /// <summary>
     /// Deletes the value; a missing one is left alone.
     /// </summary>
-    public static void AssignValue(string key, string name)
+    public static void DeleteValue(string key, string name)
     {
         using (RegistryKey regKey = Registry.LocalMachine.OpenSubKey(key, true))
         {
@@ -23,7 +23,7 @@ public class Communication
         }
     }
 
-    public static string ValuePairValue(string key, string name, string defaultValue)
+    public static string GetValue(string key, string name, string defaultValue)
     {
         return new RegistryStore(key).GetString(name, defaultValue);
     }
