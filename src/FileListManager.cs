@@ -7,7 +7,7 @@ public class FileListManager: ChangeNotifier
 {
 	private static FileListManager instance;
 
-	private bool fDirectoriesEdited = false;
+	private bool fListEdited = false;
 	private FileState fCryptHidingState = FileState.Nothing;
     private ArrayList fFileList;
 	private string fFileName = "";
@@ -52,7 +52,7 @@ public class FileListManager: ChangeNotifier
 
 	public bool Edited
 	{
-		get { return fDirectoriesEdited; }
+		get { return fListEdited; }
 	}
 	
 	public static void CreateNew() {
@@ -60,7 +60,7 @@ public class FileListManager: ChangeNotifier
 		newInstance.copyCompEvent(FileListManager.instance);
 		FileListManager.instance = newInstance;
 		FileListManager.instance.NotifyListChanged();
-		FileListManager.instance.fDirectoriesEdited = false;
+		FileListManager.instance.fListEdited = false;
 	}
 
 	public static void OpenFile(string filePath) {
@@ -96,11 +96,11 @@ public class FileListManager: ChangeNotifier
 			this.Resume();
 		}
 	}
-	public void AddFilePath(string directory) {
-		this.AddFile(new CryptoHideFile(directory));
+	public void AddFilePath(string filePath) {
+		this.AddFile(new CryptoHideFile(filePath));
 	}
-	public void RemoveFilePath(string directory) {
-		this.RemoveFile(new CryptoHideFile(directory));
+	public void RemoveFilePath(string filePath) {
+		this.RemoveFile(new CryptoHideFile(filePath));
 	}
 
 	public void RemoveFile(CryptoHideFile fileinfo) {
@@ -155,7 +155,7 @@ public class FileListManager: ChangeNotifier
 	}
 
 	public void Load() {
-		FileListDocument files = (FileListDocument)Serialisierung.Desearialize(fFileName, typeof(FileListDocument));
+		FileListDocument files = (FileListDocument)Serialisierung.Deserialize(fFileName, typeof(FileListDocument));
 
 		if(files != null) {
 			foreach(CryptoHideFile fileinfo in files.FileList) {
@@ -168,7 +168,7 @@ public class FileListManager: ChangeNotifier
 		}
 
 		NotifyListChanged();
-		fDirectoriesEdited = false;
+		fListEdited = false;
 	}
 
 	public void Store() {
@@ -179,7 +179,7 @@ public class FileListManager: ChangeNotifier
 	
 			Serialisierung.Serialize(fFileName, typeof(FileListDocument), files);
 		}
-		fDirectoriesEdited = false;
+		fListEdited = false;
 	}
 	
 	protected virtual IList GetFileList() {
@@ -197,7 +197,7 @@ public class FileListManager: ChangeNotifier
 	}
 	protected override void OnChange(object cobj) {
 		base.OnChange(cobj);
-		fDirectoriesEdited = true;
+		fListEdited = true;
 	}
 	protected void NotifyListChanged() {
 		OnChange(this.List);

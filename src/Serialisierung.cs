@@ -13,7 +13,7 @@ public class Serialisierung
     /// <summary>
     /// Null when the file is missing or does not hold a readable object of that type.
     /// </summary>
-    public static object Desearialize(string path, Type type)
+    public static object Deserialize(string path, Type type)
     {
         if (!File.Exists(path))
             return null;
