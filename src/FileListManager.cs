@@ -13,7 +13,6 @@ public class FileListManager: ChangeNotifier
 	private string fFileName = "";
 
 	static FileListManager() {
-		instance = null;
 		try {
 			new XmlSerializer(typeof(FileListDocument));
 		}

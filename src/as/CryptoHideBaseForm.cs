@@ -9,7 +9,6 @@ namespace @as
 		public static readonly Icon FormIcon;
 
 		static CryptoHideBaseForm() {
-			FormIcon = null;
 			FormIcon = new Icon(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(typeof(Program).Namespace+".Icons.CryptoHide.ico"));
 		}
 
